@@ -706,9 +706,8 @@ namespace _zalbeRio
         {
             if ( rm == null )
             {
-                TranslateHelper oTranslateHelper = new TranslateHelper();
                 rm = new System.Resources.ResourceManager("_zalbeRio.ResTranslate",
-                        oTranslateHelper.GetType().Assembly);
+                        typeof(TranslateHelper).Assembly);
             }
 
 			try
